@@ -160,7 +160,7 @@ namespace WaterCharacteristics.APIServices.Common.Tests
             Assert.Equal(0, readSection.SectionId);
             Assert.Equal(0, readSection.RiskId);
             Assert.Equal(new[] { "Nutrients", "Habitat" }, readSection.Impacts.Select(i => i.Impact));
-            Assert.All(readSection.Impacts, i => Assert.Equal(0, i.ImpactId + i.RiskId));
+            Assert.All(readSection.Impacts, i => Assert.Equal((0, 0), (i.ImpactId, i.RiskId)));
         }
 
         [Fact]

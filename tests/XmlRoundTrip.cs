@@ -27,7 +27,8 @@ namespace WaterCharacteristics.APIServices.Common.Tests
             var serializer = new XmlSerializer(typeof(T));
             var writer = new StringWriter();
             serializer.Serialize(writer, value);
-            root = XElement.Parse(writer.ToString());
+            var xml = writer.ToString();
+            root = XElement.Parse(xml);
             foreach (var path in paths)
             {
                 var names = path.Split('/');
@@ -39,7 +40,7 @@ namespace WaterCharacteristics.APIServices.Common.Tests
                 }
                 Assert.True(found.Any(), "No element at " + path);
             }
-            return (T)serializer.Deserialize(new StringReader(writer.ToString()));
+            return (T)serializer.Deserialize(new StringReader(xml));
         }
     }
 }
